@@ -1,6 +1,6 @@
 namespace RALLEVO
 {
-	internal static partial class SolarTermTable
+	internal sealed partial class SolarTermTable
 	{
 		/// <summary>
 		/// Maps READ_LINE to one solar-term instant and writes it into JCPOINT as "yyyy/MM/dd
